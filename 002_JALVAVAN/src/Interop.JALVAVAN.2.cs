@@ -108,6 +108,10 @@ namespace JALVAVAN
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [TypeLibFunc(1)]
     extern void IJalvavan.OnDetach();
+
+    public virtual extern event _IJalvavanServoEvents_OnAttachEventHandler OnAttach;
+    public virtual extern event _IJalvavanServoEvents_OnDetachEventHandler _IJalvavanServoEvents_Event_OnDetach;
+    public virtual extern event _IJalvavanServoEvents_OnErrorEventHandler OnError;
   }
   
   /// <summary>
@@ -236,6 +240,10 @@ namespace JALVAVAN
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [TypeLibFunc(1)]
     extern void IJalvavan.OnDetach();
+
+    public virtual extern event _IJalvavanStepperEvents_OnAttachEventHandler OnAttach;
+    public virtual extern event _IJalvavanStepperEvents_OnDetachEventHandler _IJalvavanStepperEvents_Event_OnDetach;
+    public virtual extern event _IJalvavanStepperEvents_OnErrorEventHandler OnError;
   }
   
   /// <summary>
@@ -330,6 +338,10 @@ namespace JALVAVAN
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [TypeLibFunc(1)]
     extern void IJalvavan.OnDetach();
+
+    public virtual extern event _IJalvavanTemperatureSensorEvents_OnAttachEventHandler OnAttach;
+    public virtual extern event _IJalvavanTemperatureSensorEvents_OnDetachEventHandler _IJalvavanTemperatureSensorEvents_Event_OnDetach;
+    public virtual extern event _IJalvavanTemperatureSensorEvents_OnErrorEventHandler OnError;
   }
   
   /// <summary>
@@ -416,5 +428,9 @@ namespace JALVAVAN
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [TypeLibFunc(1)]
     extern void IJalvavan.OnDetach();
+
+    public virtual extern event _IJalvavanTextLCDEvents_OnAttachEventHandler OnAttach;
+    public virtual extern event _IJalvavanTextLCDEvents_OnDetachEventHandler _IJalvavanTextLCDEvents_Event_OnDetach;
+    public virtual extern event _IJalvavanTextLCDEvents_OnErrorEventHandler OnError;
   }
 }

@@ -77,6 +77,11 @@ namespace JALVAVAN
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.OnDetach();
+        public virtual extern event _IJalvavanEncoderEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanEncoderEvents_OnDetachEventHandler _IJalvavanEncoderEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanEncoderEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanEncoderEvents_OnInputChangeEventHandler OnInputChange;
+        public virtual extern event _IJalvavanEncoderEvents_OnPositionChangeEventHandler OnPositionChange;
     }
 
     /// <summary>
@@ -190,6 +195,10 @@ namespace JALVAVAN
         extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
         [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         extern void IJalvavan.OnDetach();
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnDetachEventHandler _IJalvavanAdvancedServoEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanAdvancedServoEvents_OnPositionChangeEventHandler OnPositionChange;
     }
 
     /// <summary>
@@ -240,6 +249,10 @@ namespace JALVAVAN
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         extern void IJalvavan.OnDetach();
+        public virtual extern event _IJalvavanAccelerometerEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnDetachEventHandler _IJalvavanAccelerometerEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanAccelerometerEvents_OnAccelerationChangeEventHandler OnAccelerationChange;
     }
 
     /// <summary>

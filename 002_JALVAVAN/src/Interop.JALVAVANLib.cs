@@ -130,6 +130,12 @@ namespace JALVAVAN
         [DispId(0x6a)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int get_SensorRawValue([In] int Index);
+        public virtual extern event _IJalvavanInterfaceKitEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanInterfaceKitEvents_OnDetachEventHandler _IJalvavanInterfaceKitEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanInterfaceKitEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanInterfaceKitEvents_OnInputChangeEventHandler OnInputChange;
+        public virtual extern event _IJalvavanInterfaceKitEvents_OnSensorChangeEventHandler OnSensorChange;
+        public virtual extern event _IJalvavanInterfaceKitEvents_OnOutputChangeEventHandler OnOutputChange;
     }
 
     
@@ -181,6 +187,9 @@ namespace JALVAVAN
         extern int IJalvavan.SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         extern string IJalvavan.DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern event _IJalvavanLEDEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanLEDEvents_OnDetachEventHandler _IJalvavanLEDEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanLEDEvents_OnErrorEventHandler OnError;
     }
     
     /// <summary>
@@ -203,6 +212,9 @@ namespace JALVAVAN
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
+        public virtual extern event _IJalvavanManagerEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanManagerEvents_OnDetachEventHandler OnDetach;
+        public virtual extern event _IJalvavanManagerEvents_OnErrorEventHandler OnError;
     }
 
     /// <summary>
@@ -269,6 +281,11 @@ namespace JALVAVAN
         extern int IJalvavan.SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         extern string IJalvavan.DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern event _IJalvavanMotorControlEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanMotorControlEvents_OnDetachEventHandler _IJalvavanMotorControlEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanMotorControlEvents_OnErrorEventHandler OnError;
+        public virtual extern event _IJalvavanMotorControlEvents_OnInputChangeEventHandler OnInputChange;
+        public virtual extern event _IJalvavanMotorControlEvents_OnMotorChangeEventHandler OnMotorChange;
     }
 
     /// <summary>
@@ -318,5 +335,8 @@ namespace JALVAVAN
         extern int IJalvavan.SerialNumber { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         extern string IJalvavan.DeviceType { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern event _IJalvavanRFIDEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanRFIDEvents_OnDetachEventHandler _IJalvavanRFIDEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanRFIDEvents_OnErrorEventHandler OnError;
     }
 }

@@ -55,5 +55,8 @@ namespace JALVAVAN
         [TypeLibFunc(1)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IJalvavan.OnDetach();
+        public virtual extern event _IJalvavanTextLEDEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanTextLEDEvents_OnDetachEventHandler _IJalvavanTextLEDEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanTextLEDEvents_OnErrorEventHandler OnError;
     }
 }

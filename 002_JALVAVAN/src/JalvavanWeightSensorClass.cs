@@ -62,6 +62,9 @@ namespace JALVAVAN
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [TypeLibFunc(1)]
         extern void IJalvavan.OnDetach();
+        public virtual extern event _IJalvavanWeightSensorEvents_OnAttachEventHandler OnAttach;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnDetachEventHandler _IJalvavanWeightSensorEvents_Event_OnDetach;
+        public virtual extern event _IJalvavanWeightSensorEvents_OnErrorEventHandler OnError;
     }
 
 }

@@ -49,4 +49,32 @@ namespace JALVAVAN
         void OnAccelerationChange([In] int Index, [In] double Acceleration);
     }
 
+    [ComEventInterface(typeof(_IJalvavanAccelerometerEvents), typeof(_IJalvavanAccelerometerEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanAccelerometerEvents_Event
+    {
+        event _IJalvavanAccelerometerEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanAccelerometerEvents_OnDetachEventHandler _IJalvavanAccelerometerEvents_Event_OnDetach;
+        event _IJalvavanAccelerometerEvents_OnErrorEventHandler OnError;
+        event _IJalvavanAccelerometerEvents_OnAccelerationChangeEventHandler OnAccelerationChange;
+    }
+
+    internal sealed class _IJalvavanAccelerometerEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanAccelerometerEvents, _IJalvavanAccelerometerEvents_SinkHelper>, _IJalvavanAccelerometerEvents_Event
+    {
+        public _IJalvavanAccelerometerEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanAccelerometerEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanAccelerometerEvents_OnDetachEventHandler _IJalvavanAccelerometerEvents_Event_OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanAccelerometerEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanAccelerometerEvents_OnAccelerationChangeEventHandler OnAccelerationChange { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanAccelerometerEvents_SinkHelper : EventSinkHelper, _IJalvavanAccelerometerEvents
+    {
+        public void OnAttach() { (Handler as _IJalvavanAccelerometerEvents_OnAttachEventHandler)?.Invoke(); }
+        public void OnDetach() { (Handler as _IJalvavanAccelerometerEvents_OnDetachEventHandler)?.Invoke(); }
+        public void OnError(string Description, int SCODE) { (Handler as _IJalvavanAccelerometerEvents_OnErrorEventHandler)?.Invoke(Description, SCODE); }
+        public void OnAccelerationChange(int Index, double Acceleration) { (Handler as _IJalvavanAccelerometerEvents_OnAccelerationChangeEventHandler)?.Invoke(Index, Acceleration); }
+    }
 }

@@ -49,4 +49,32 @@ namespace JALVAVAN
         void OnPositionChange([In] int Index, [In] float Position);
     }
 
+    [ComEventInterface(typeof(_IJalvavanAdvancedServoEvents), typeof(_IJalvavanAdvancedServoEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanAdvancedServoEvents_Event
+    {
+        event _IJalvavanAdvancedServoEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanAdvancedServoEvents_OnDetachEventHandler _IJalvavanAdvancedServoEvents_Event_OnDetach;
+        event _IJalvavanAdvancedServoEvents_OnErrorEventHandler OnError;
+        event _IJalvavanAdvancedServoEvents_OnPositionChangeEventHandler OnPositionChange;
+    }
+
+    internal sealed class _IJalvavanAdvancedServoEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanAdvancedServoEvents, _IJalvavanAdvancedServoEvents_SinkHelper>, _IJalvavanAdvancedServoEvents_Event
+    {
+        public _IJalvavanAdvancedServoEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanAdvancedServoEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanAdvancedServoEvents_OnDetachEventHandler _IJalvavanAdvancedServoEvents_Event_OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanAdvancedServoEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanAdvancedServoEvents_OnPositionChangeEventHandler OnPositionChange { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanAdvancedServoEvents_SinkHelper : EventSinkHelper, _IJalvavanAdvancedServoEvents
+    {
+        public void OnAttach() { (Handler as _IJalvavanAdvancedServoEvents_OnAttachEventHandler)?.Invoke(); }
+        public void OnDetach() { (Handler as _IJalvavanAdvancedServoEvents_OnDetachEventHandler)?.Invoke(); }
+        public void OnError(string Description, int SCODE) { (Handler as _IJalvavanAdvancedServoEvents_OnErrorEventHandler)?.Invoke(Description, SCODE); }
+        public void OnPositionChange(int Index, float Position) { (Handler as _IJalvavanAdvancedServoEvents_OnPositionChangeEventHandler)?.Invoke(Index, Position); }
+    }
 }

@@ -56,4 +56,35 @@ namespace JALVAVAN
         void OnPositionChange([In] int Index, [In] int Time, [In] int EncoderDisplacement);
     }
 
+    [ComEventInterface(typeof(_IJalvavanEncoderEvents), typeof(_IJalvavanEncoderEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanEncoderEvents_Event
+    {
+        event _IJalvavanEncoderEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanEncoderEvents_OnDetachEventHandler _IJalvavanEncoderEvents_Event_OnDetach;
+        event _IJalvavanEncoderEvents_OnErrorEventHandler OnError;
+        event _IJalvavanEncoderEvents_OnInputChangeEventHandler OnInputChange;
+        event _IJalvavanEncoderEvents_OnPositionChangeEventHandler OnPositionChange;
+    }
+
+    internal sealed class _IJalvavanEncoderEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanEncoderEvents, _IJalvavanEncoderEvents_SinkHelper>, _IJalvavanEncoderEvents_Event
+    {
+        public _IJalvavanEncoderEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanEncoderEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanEncoderEvents_OnDetachEventHandler _IJalvavanEncoderEvents_Event_OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanEncoderEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanEncoderEvents_OnInputChangeEventHandler OnInputChange { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanEncoderEvents_OnPositionChangeEventHandler OnPositionChange { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanEncoderEvents_SinkHelper : EventSinkHelper, _IJalvavanEncoderEvents
+    {
+        public void OnAttach() { (Handler as _IJalvavanEncoderEvents_OnAttachEventHandler)?.Invoke(); }
+        public void OnDetach() { (Handler as _IJalvavanEncoderEvents_OnDetachEventHandler)?.Invoke(); }
+        public void OnError(string Description, int SCODE) { (Handler as _IJalvavanEncoderEvents_OnErrorEventHandler)?.Invoke(Description, SCODE); }
+        public void OnInputChange(int Index, bool NewState) { (Handler as _IJalvavanEncoderEvents_OnInputChangeEventHandler)?.Invoke(Index, NewState); }
+        public void OnPositionChange(int Index, int Time, int EncoderDisplacement) { (Handler as _IJalvavanEncoderEvents_OnPositionChangeEventHandler)?.Invoke(Index, Time, EncoderDisplacement); }
+    }
 }

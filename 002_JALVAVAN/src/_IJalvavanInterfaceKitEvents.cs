@@ -64,4 +64,44 @@ namespace JALVAVAN
         void OnOutputChange([In] int Index, [In] bool NewState);
     }
 
+    /// <summary>
+    /// The events of a board, one for each method of its source interface. A board class cannot
+    /// take an event named OnDetach beside its method OnDetach, so the detach event bears the
+    /// name that type-library import gives such a clash, _IJalvavanXxxEvents_Event_OnDetach.
+    /// ComEventInterface names the provider that the runtime builds when a handler is added.
+    /// </summary>
+    [ComEventInterface(typeof(_IJalvavanInterfaceKitEvents), typeof(_IJalvavanInterfaceKitEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanInterfaceKitEvents_Event
+    {
+        event _IJalvavanInterfaceKitEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanInterfaceKitEvents_OnDetachEventHandler _IJalvavanInterfaceKitEvents_Event_OnDetach;
+        event _IJalvavanInterfaceKitEvents_OnErrorEventHandler OnError;
+        event _IJalvavanInterfaceKitEvents_OnInputChangeEventHandler OnInputChange;
+        event _IJalvavanInterfaceKitEvents_OnSensorChangeEventHandler OnSensorChange;
+        event _IJalvavanInterfaceKitEvents_OnOutputChangeEventHandler OnOutputChange;
+    }
+
+    internal sealed class _IJalvavanInterfaceKitEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanInterfaceKitEvents, _IJalvavanInterfaceKitEvents_SinkHelper>, _IJalvavanInterfaceKitEvents_Event
+    {
+        public _IJalvavanInterfaceKitEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanInterfaceKitEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanInterfaceKitEvents_OnDetachEventHandler _IJalvavanInterfaceKitEvents_Event_OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanInterfaceKitEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanInterfaceKitEvents_OnInputChangeEventHandler OnInputChange { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanInterfaceKitEvents_OnSensorChangeEventHandler OnSensorChange { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanInterfaceKitEvents_OnOutputChangeEventHandler OnOutputChange { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanInterfaceKitEvents_SinkHelper : EventSinkHelper, _IJalvavanInterfaceKitEvents
+    {
+        public void OnAttach() { (Handler as _IJalvavanInterfaceKitEvents_OnAttachEventHandler)?.Invoke(); }
+        public void OnDetach() { (Handler as _IJalvavanInterfaceKitEvents_OnDetachEventHandler)?.Invoke(); }
+        public void OnError(string Description, int SCODE) { (Handler as _IJalvavanInterfaceKitEvents_OnErrorEventHandler)?.Invoke(Description, SCODE); }
+        public void OnInputChange(int Index, bool NewState) { (Handler as _IJalvavanInterfaceKitEvents_OnInputChangeEventHandler)?.Invoke(Index, NewState); }
+        public void OnSensorChange(int Index, int SensorValue) { (Handler as _IJalvavanInterfaceKitEvents_OnSensorChangeEventHandler)?.Invoke(Index, SensorValue); }
+        public void OnOutputChange(int Index, bool NewState) { (Handler as _IJalvavanInterfaceKitEvents_OnOutputChangeEventHandler)?.Invoke(Index, NewState); }
+    }
 }

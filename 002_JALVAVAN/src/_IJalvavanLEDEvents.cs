@@ -39,4 +39,29 @@ namespace JALVAVAN
         void OnError([MarshalAs(UnmanagedType.BStr), In] string Description, [In] int SCODE);
     }
 
+    [ComEventInterface(typeof(_IJalvavanLEDEvents), typeof(_IJalvavanLEDEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanLEDEvents_Event
+    {
+        event _IJalvavanLEDEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanLEDEvents_OnDetachEventHandler _IJalvavanLEDEvents_Event_OnDetach;
+        event _IJalvavanLEDEvents_OnErrorEventHandler OnError;
+    }
+
+    internal sealed class _IJalvavanLEDEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanLEDEvents, _IJalvavanLEDEvents_SinkHelper>, _IJalvavanLEDEvents_Event
+    {
+        public _IJalvavanLEDEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanLEDEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanLEDEvents_OnDetachEventHandler _IJalvavanLEDEvents_Event_OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanLEDEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanLEDEvents_SinkHelper : EventSinkHelper, _IJalvavanLEDEvents
+    {
+        public void OnAttach() { (Handler as _IJalvavanLEDEvents_OnAttachEventHandler)?.Invoke(); }
+        public void OnDetach() { (Handler as _IJalvavanLEDEvents_OnDetachEventHandler)?.Invoke(); }
+        public void OnError(string Description, int SCODE) { (Handler as _IJalvavanLEDEvents_OnErrorEventHandler)?.Invoke(Description, SCODE); }
+    }
 }

@@ -41,4 +41,29 @@ namespace JALVAVAN
         void OnError([In, MarshalAs(UnmanagedType.Interface)] IJalvavan JALVAVAN, [MarshalAs(UnmanagedType.BStr), In] string Description, [In] int SCODE);
     }
 
+    [ComEventInterface(typeof(_IJalvavanManagerEvents), typeof(_IJalvavanManagerEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanManagerEvents_Event
+    {
+        event _IJalvavanManagerEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanManagerEvents_OnDetachEventHandler OnDetach;
+        event _IJalvavanManagerEvents_OnErrorEventHandler OnError;
+    }
+
+    internal sealed class _IJalvavanManagerEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanManagerEvents, _IJalvavanManagerEvents_SinkHelper>, _IJalvavanManagerEvents_Event
+    {
+        public _IJalvavanManagerEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanManagerEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanManagerEvents_OnDetachEventHandler OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanManagerEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanManagerEvents_SinkHelper : EventSinkHelper, _IJalvavanManagerEvents
+    {
+        public void OnAttach(IJalvavan JALVAVAN) { (Handler as _IJalvavanManagerEvents_OnAttachEventHandler)?.Invoke(JALVAVAN); }
+        public void OnDetach(IJalvavan JALVAVAN) { (Handler as _IJalvavanManagerEvents_OnDetachEventHandler)?.Invoke(JALVAVAN); }
+        public void OnError(IJalvavan JALVAVAN, string Description, int SCODE) { (Handler as _IJalvavanManagerEvents_OnErrorEventHandler)?.Invoke(JALVAVAN, Description, SCODE); }
+    }
 }

@@ -54,4 +54,35 @@ namespace JALVAVAN
         void OnMotorChange([In] int Index, [In] int newVal);
     }
 
+    [ComEventInterface(typeof(_IJalvavanMotorControlEvents), typeof(_IJalvavanMotorControlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvavanMotorControlEvents_Event
+    {
+        event _IJalvavanMotorControlEvents_OnAttachEventHandler OnAttach;
+        event _IJalvavanMotorControlEvents_OnDetachEventHandler _IJalvavanMotorControlEvents_Event_OnDetach;
+        event _IJalvavanMotorControlEvents_OnErrorEventHandler OnError;
+        event _IJalvavanMotorControlEvents_OnInputChangeEventHandler OnInputChange;
+        event _IJalvavanMotorControlEvents_OnMotorChangeEventHandler OnMotorChange;
+    }
+
+    internal sealed class _IJalvavanMotorControlEvents_EventProvider : ConnectionPointEventProvider<_IJalvavanMotorControlEvents, _IJalvavanMotorControlEvents_SinkHelper>, _IJalvavanMotorControlEvents_Event
+    {
+        public _IJalvavanMotorControlEvents_EventProvider(object pointContainer) : base(pointContainer) { }
+        public event _IJalvavanMotorControlEvents_OnAttachEventHandler OnAttach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanMotorControlEvents_OnDetachEventHandler _IJalvavanMotorControlEvents_Event_OnDetach { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanMotorControlEvents_OnErrorEventHandler OnError { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanMotorControlEvents_OnInputChangeEventHandler OnInputChange { add { Advise(value); } remove { Unadvise(value); } }
+        public event _IJalvavanMotorControlEvents_OnMotorChangeEventHandler OnMotorChange { add { Advise(value); } remove { Unadvise(value); } }
+    }
+
+    [ClassInterface(ClassInterfaceType.None)]
+    internal sealed class _IJalvavanMotorControlEvents_SinkHelper : EventSinkHelper, _IJalvavanMotorControlEvents
+    {
+        public void OnAttach() { (Handler as _IJalvavanMotorControlEvents_OnAttachEventHandler)?.Invoke(); }
+        public void OnDetach() { (Handler as _IJalvavanMotorControlEvents_OnDetachEventHandler)?.Invoke(); }
+        public void OnError(string Description, int SCODE) { (Handler as _IJalvavanMotorControlEvents_OnErrorEventHandler)?.Invoke(Description, SCODE); }
+        public void OnInputChange(int Index, bool NewState) { (Handler as _IJalvavanMotorControlEvents_OnInputChangeEventHandler)?.Invoke(Index, NewState); }
+        public void OnMotorChange(int Index, int newVal) { (Handler as _IJalvavanMotorControlEvents_OnMotorChangeEventHandler)?.Invoke(Index, newVal); }
+    }
 }
