@@ -32,7 +32,7 @@ namespace Tests
             Directory.Delete(pads, true);
         }
 
-        // packet buttons leftTrigger rightTrigger leftX leftY rightX rightY headset
+        // packet buttons leftTrigger rightTrigger leftX leftY rightX rightY headset [caps]
         private void Pad(int index, string line)
         {
             File.WriteAllText(Path.Combine(pads, "pad" + index), line + "\n");
@@ -124,7 +124,9 @@ namespace Tests
         {
             Pad(0, "1 0 0 0 0 0 0 0 1");
             Pad(1, "1 0 0 0 0 0 0 0 0");
+            Pad(2, "1 0 0 0 0 0 0 0 1 0x0003");
             Assert.True(IsVoiceCapabile(0));
+            Assert.True(IsVoiceCapabile(2));
             Assert.True(IsVoiceAvailable(0));
             Assert.False(IsVoiceCapabile(1));
             Assert.False(IsVoiceAvailable(1));

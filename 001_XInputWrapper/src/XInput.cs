@@ -488,7 +488,7 @@ namespace XInputWrapper
 		{
 			CAPABILITIES capabilities;
 			pInvokeGetCapabilities(userId, constFLAG_GAMEPAD, out capabilities);
-			if(capabilities.Flags == constCAPS_VOICE_SUPPORTED)
+			if((capabilities.Flags & constCAPS_VOICE_SUPPORTED) != 0)
 			{
 				return true;
 			}

@@ -5,8 +5,9 @@
  *
  * The pads live in the folder named by the environment variable XINPUT_PADS: pad N (0 to 3) is
  * connected while a file padN is there, holding one line of integers:
- *   packet buttons leftTrigger rightTrigger leftX leftY rightX rightY headset
- * (buttons may be written as 0x...; headset is 0 or 1). The file is read at each call and its
+ *   packet buttons leftTrigger rightTrigger leftX leftY rightX rightY headset [caps]
+ * (buttons may be written as 0x...; headset is 0 or 1; the optional caps holds further capability
+ * flags, such as 0x0001 force feedback or 0x0002 wireless, reported beside the voice flag). The file is read at each call and its
  * values are handed on unchanged. XInputSetState writes "left right" into padN.vibration.
  */
 #include <stdint.h>
@@ -58,6 +59,7 @@ typedef struct {
     uint32_t packet;
     XINPUT_GAMEPAD gamepad;
     int headset;
+    uint16_t caps;
 } PAD;
 
 static int pad_path(uint32_t index, const char *suffix, char *path, size_t size)
@@ -73,12 +75,12 @@ static int pad_path(uint32_t index, const char *suffix, char *path, size_t size)
 static int read_pad(uint32_t index, PAD *pad)
 {
     char path[4096];
-    long v[9] = {0};
+    long v[10] = {0};
     FILE *file;
     int i;
     if (!pad_path(index, "", path, sizeof path) || (file = fopen(path, "r")) == NULL)
         return 0;
-    for (i = 0; i < 9 && fscanf(file, "%li", &v[i]) == 1; ++i)
+    for (i = 0; i < 10 && fscanf(file, "%li", &v[i]) == 1; ++i)
         ;
     fclose(file);
     pad->packet = (uint32_t)v[0];
@@ -90,6 +92,7 @@ static int read_pad(uint32_t index, PAD *pad)
     pad->gamepad.sThumbRX = (int16_t)v[6];
     pad->gamepad.sThumbRY = (int16_t)v[7];
     pad->headset = v[8] != 0;
+    pad->caps = (uint16_t)v[9];
     return 1;
 }
 
@@ -112,7 +115,7 @@ EXPORT uint32_t XInputGetCapabilities(uint32_t dwUserIndex, uint32_t dwFlags, XI
     memset(pCapabilities, 0, sizeof *pCapabilities);
     pCapabilities->Type = 1;    /* gamepad */
     pCapabilities->SubType = 1; /* gamepad */
-    pCapabilities->Flags = pad.headset ? 0x0004 : 0;
+    pCapabilities->Flags = (uint16_t)((pad.headset ? 0x0004 : 0) | pad.caps);
     return ERROR_SUCCESS;
 }
 
