@@ -8,7 +8,7 @@ namespace JALVAVAN
     /// same DispIds as here.
     /// </summary>
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-000000000001")]
     public interface IJalvavan
     {
@@ -25,7 +25,7 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
     }
 }

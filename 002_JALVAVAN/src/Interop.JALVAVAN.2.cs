@@ -36,11 +36,11 @@ namespace JALVAVAN
     public virtual extern void OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     /// <summary>
-    /// TypeLibFunc(1) marks this member as restricted in the type library, so scripting clients do
+    /// FRestricted marks this member as restricted in the type library, so scripting clients do
     /// not see it even though it is public here.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(33026)]
     public virtual extern void OnDetach();
     
@@ -106,7 +106,7 @@ namespace JALVAVAN
     extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     extern void IJalvavan.OnDetach();
 
     public virtual extern event _IJalvavanServoEvents_OnAttachEventHandler OnAttach;
@@ -139,7 +139,7 @@ namespace JALVAVAN
     public virtual extern void OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(33026)]
     public virtual extern void OnDetach();
     
@@ -238,7 +238,7 @@ namespace JALVAVAN
     extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     extern void IJalvavan.OnDetach();
 
     public virtual extern event _IJalvavanStepperEvents_OnAttachEventHandler OnAttach;
@@ -272,7 +272,7 @@ namespace JALVAVAN
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(33026)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     public virtual extern void OnDetach();
     
     /// <summary>
@@ -336,7 +336,7 @@ namespace JALVAVAN
     extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     extern void IJalvavan.OnDetach();
 
     public virtual extern event _IJalvavanTemperatureSensorEvents_OnAttachEventHandler OnAttach;
@@ -369,7 +369,7 @@ namespace JALVAVAN
     public virtual extern void OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(33026)]
     public virtual extern void OnDetach();
     
@@ -426,7 +426,7 @@ namespace JALVAVAN
     extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
     
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     extern void IJalvavan.OnDetach();
 
     public virtual extern event _IJalvavanTextLCDEvents_OnAttachEventHandler OnAttach;

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace JALVAVAN
 {
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("JALVAVAN._IJalvavanTextLEDEvents\0\0")]
     [Guid("50484944-4745-5453-3000-000000000012")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -25,11 +25,11 @@ namespace JALVAVAN
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [Optional, In] int SerialNumber);
         /// <summary>
-        /// TypeLibFunc 1 marks OnDetach as restricted, so type library browsers and scripting
+        /// FRestricted marks OnDetach as restricted, so type library browsers and scripting
         /// clients do not list it even though it stays callable here.
         /// </summary>
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void OnDetach();
         /// <summary>
@@ -52,7 +52,7 @@ namespace JALVAVAN
         extern void IJalvavan.OpenRemote([In] int ServerID, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [Optional, In] int SerialNumber);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IJalvavan.OnDetach();
         public virtual extern event _IJalvavanTextLEDEvents_OnAttachEventHandler OnAttach;

@@ -4,10 +4,10 @@ using System.Runtime.InteropServices;
 namespace JALVAVAN
 {
     /// <summary>
-    /// ClassInterface 0 means no class interface is generated, so callers reach members only
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach members only
     /// through the listed interfaces or these declared externs.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("JALVAVAN._IJalvavanWeightSensorEvents\0\0")]
     [Guid("50484944-4745-5453-3000-000000000008")]
     [ComImport]
@@ -33,11 +33,11 @@ namespace JALVAVAN
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
         /// <summary>
-        /// TypeLibFunc 1 marks OnDetach as restricted, hiding it from type library browsers and
+        /// FRestricted marks OnDetach as restricted, hiding it from type library browsers and
         /// scripting clients.
         /// </summary>
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void OnDetach();
         /// <summary>
@@ -60,7 +60,7 @@ namespace JALVAVAN
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IJalvavan.OpenRemoteIP([In, MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In, MarshalAs(UnmanagedType.BStr)] string Password, [In, Optional] int SerialNumber);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         extern void IJalvavan.OnDetach();
         public virtual extern event _IJalvavanWeightSensorEvents_OnAttachEventHandler OnAttach;
         public virtual extern event _IJalvavanWeightSensorEvents_OnDetachEventHandler _IJalvavanWeightSensorEvents_Event_OnDetach;

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace JALVAVAN
 {
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-000000000002")]
     public interface IJalvavanManager : IEnumerable
     {
@@ -19,7 +19,7 @@ namespace JALVAVAN
     }
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-000000000011")]
     public interface IJalvavanAccelerometer : IJalvavan
     {
@@ -30,7 +30,7 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
         /// <summary>
         /// Index selects an axis. The range is checked by the driver, not by this declaration.
@@ -40,7 +40,7 @@ namespace JALVAVAN
     }
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-00000000000C")]
     public interface IJalvavanAdvancedServo : IJalvavan
     {
@@ -50,7 +50,7 @@ namespace JALVAVAN
         void OpenRemote([In] int ServerID, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(0x8102)]
         void OnDetach();
         [DispId(0x7ff0)]
@@ -73,7 +73,7 @@ namespace JALVAVAN
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-00000000000E")]
     public interface IJalvavanEncoder : IJalvavan
     {
@@ -84,7 +84,7 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
         /// <summary>
         /// DispId 0x68 for InputState also appears on the interface kit. The same number is used on
@@ -97,7 +97,7 @@ namespace JALVAVAN
 
     [ComImport]
     [Guid("50484944-4745-5453-1000-000000000003")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJalvavanInterfaceKit : IJalvavan
     {
         [DispId(0x8010)]
@@ -107,7 +107,7 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
         [DispId(0x68)]
         bool get_InputState([In] int Index);
@@ -140,7 +140,7 @@ namespace JALVAVAN
 
     [ComImport]
     [Guid("50484944-4745-5453-1000-00000000000D")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJalvavanLED : IJalvavan
     {
         [DispId(0x8010)]
@@ -149,13 +149,13 @@ namespace JALVAVAN
         void OpenRemote([In] int ServerID, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(0x8102)]
         void OnDetach();
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-00000000000B")]
     public interface IJalvavanMotorControl : IJalvavan
     {
@@ -166,7 +166,7 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
         /// <summary>
         /// The motor control Acceleration is an int, while the advanced servo's is a float at
@@ -182,7 +182,7 @@ namespace JALVAVAN
 
     [ComImport]
     [Guid("50484944-4745-5453-1000-000000000007")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJalvavanRFID : IJalvavan
     {
         [DispId(0x8010)]
@@ -192,13 +192,13 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
     }
 
     [ComImport]
     [Guid("50484944-4745-5453-1000-000000000004")]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IJalvavanServo : IJalvavan
     {
         [DispId(0x8010)]
@@ -207,13 +207,13 @@ namespace JALVAVAN
         void OpenRemote([In] int ServerID, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(0x8102)]
         void OnDetach();
     }
 
     [ComImport]
-    [TypeLibType(0x1040)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("50484944-4745-5453-1000-00000000000F")]
     public interface IJalvavanStepper : IJalvavan
     {
@@ -224,7 +224,7 @@ namespace JALVAVAN
         [DispId(0x8014)]
         void OpenRemoteIP([In][MarshalAs(UnmanagedType.BStr)] string ServerAddress, [In] int Port, [In][MarshalAs(UnmanagedType.BStr)] string Password, [In][Optional] int SerialNumber);
         [DispId(0x8102)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
         /// <summary>
         /// On the stepper, 0x7ff0, 0x7ff1 and 0x7ff2 stand for Acceleration, MotorSpeed and Torque.
