@@ -114,8 +114,8 @@ namespace JALVAVAN
     }
 
     /// <summary>
-    /// Servo coclass wrapper. Its indexed properties take the channel index first, and each getter
-    /// and setter pair shares one DispId.
+    /// Advanced servo coclass wrapper. Its indexed properties take the channel index first, and
+    /// each getter and setter pair shares one DispId.
     /// </summary>
     [ComSourceInterfaces("JALVAVAN._IJalvavanAdvancedServoEvents\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

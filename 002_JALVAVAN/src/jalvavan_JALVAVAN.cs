@@ -87,8 +87,8 @@ namespace JALVAVAN
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void OnDetach();
         /// <summary>
-        /// DispId 0x68 for InputState also appears on the interface kit. The same number is used on
-        /// the motor control as 0x7ff4 and on the stepper as 0x7ff6, so copying a DispId between
+        /// DispId 0x68 for InputState also appears on the interface kit. The same property has
+        /// 0x7ff4 on the motor control and 0x7ff6 on the stepper, so copying a DispId between
         /// boards is not safe.
         /// </summary>
         [DispId(0x68)]
