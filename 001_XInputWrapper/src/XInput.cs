@@ -385,7 +385,7 @@ namespace XInputWrapper
             // just to make the internal values human-readable
             public override string ToString()
             {
-                string state = "packet " + packetNumber.ToString() + "\r\n" +
+                return "packet " + packetNumber.ToString() + "\r\n" +
                             "up " + upButton.ToString() + "\r\n" +
                             "down " + downButton.ToString() + "\r\n" + 
                             "left " + leftButton.ToString() + "\r\n" +
@@ -412,7 +412,6 @@ namespace XInputWrapper
                             "rightThumbDeg " + rightThumbDeg.ToString("###") + "\r\n" +
                             "leftThumbDir " + leftThumbDir + "\r\n" +
                             "rightThumbDir " + rightThumbDir + "\r\n";
-                return state;
             }
         }
 
@@ -673,7 +672,7 @@ namespace XInputWrapper
             }
             // Atan2 takes y first; with y and x both zero this point is never reached, because of
             // the early return above.
-            double rads = Math.Atan2((double)y, (double)x);
+            double rads = Math.Atan2(y, x);
             degrees = rads * (180.0 / Math.PI);
             // current range is from -180 to 180, shift it to 0 to 360
             // so that 0, 90, 180 and 270 represent
