@@ -8,7 +8,8 @@
  *   packet buttons leftTrigger rightTrigger leftX leftY rightX rightY headset [caps]
  * (buttons may be written as 0x...; headset is 0 or 1; the optional caps holds further capability
  * flags, such as 0x0001 force feedback or 0x0002 wireless, reported beside the voice flag). The
- * file is read at each call and its values are handed on unchanged. XInputSetState writes "left right" into padN.vibration.
+ * file is read at each call and its values are handed on unchanged. XInputSetState writes
+ * "left right" into padN.vibration.
  */
 #include <stdint.h>
 #include <stdio.h>
